@@ -38,6 +38,7 @@ public class PageTests(Site site) : IClassFixture<Site>
     [Fact]
     public async Task ProductPageShowsTheCardWithCatalogueTextHtmlEncoded()
     {
+        // The catalogue holds text that HTML-encoding changes, so the checks below see the encoding.
         Assert.Contains(Products, p => Text(p, "Description") + Text(p, "Features") != p.GetProperty("Description").GetString() + p.GetProperty("Features").GetString());
         foreach (var p in Products)
         {
