@@ -9,7 +9,8 @@ namespace Program.Tests;
 /// </summary>
 public sealed class Site : IDisposable
 {
-    public readonly HttpClient Http = new() { BaseAddress = new Uri("http://127.0.0.1:8190/"), Timeout = TimeSpan.FromMinutes(5) };
+    const string Port = "8190";
+    public readonly HttpClient Http = new() { BaseAddress = new Uri($"http://127.0.0.1:{Port}/"), Timeout = TimeSpan.FromMinutes(5) };
     public readonly JsonElement Catalogue;
     readonly Process server;
 
@@ -19,7 +20,7 @@ public sealed class Site : IDisposable
         while (!File.Exists(Path.Combine(root, "start"))) root = Path.GetDirectoryName(root.TrimEnd('/'))!;
         Catalogue = JsonDocument.Parse(File.ReadAllText(Path.Combine(root, "site/App_Data/products.json"))).RootElement;
         var start = new ProcessStartInfo(Path.Combine(root, "start")) { WorkingDirectory = root };
-        start.Environment["PORT"] = "8190";
+        start.Environment["PORT"] = Port;
         server = Process.Start(start)!;
         for (var until = DateTime.Now.AddMinutes(10); ; Thread.Sleep(1000))
         {
